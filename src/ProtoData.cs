@@ -91,27 +91,27 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         // holds, so a 0 comes back as 0 only if that is what the constructor leaves.
         if (obj.pid != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.pid, writer);
         }
         if (obj.level != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.level, writer);
         }
         if (obj.vipLevel != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.vipLevel, writer);
         }
         if (obj.titleLevel != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.titleLevel, writer);
         }
         if (obj.iconEntry != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.iconEntry, writer);
         }
     }
@@ -258,7 +258,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         // other mediaType reaches ThrowEnumException.
         if (obj.mediaType != global::ChatMediaData.MediaType.Image)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (obj.mediaType)
             {
                 case global::ChatMediaData.MediaType.Image:
@@ -271,7 +271,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.playLength != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.playLength, writer);
         }
         if (obj.url != null)
@@ -359,14 +359,14 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         }
         if (obj._timestamp != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj._timestamp, writer);
         }
         // None is the default and is not written. Group and Member are written as their numeric
         // values, and other values throw.
         if (obj._senderType != global::ChatShared.ChatMessageSenderType.None)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             switch (obj._senderType)
             {
                 case global::ChatShared.ChatMessageSenderType.Group:
@@ -385,7 +385,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         }
         if (obj._senderId != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj._senderId, writer);
         }
         if (obj._senderNickname != null)
@@ -551,7 +551,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         // values, and other values throw.
         if (obj.type != global::ChatShared.ChatMessageEntryType.Text)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (obj.type)
             {
                 case global::ChatShared.ChatMessageEntryType.Picture:
@@ -570,7 +570,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.tag != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.tag, writer);
         }
         // A null array is omitted, but an empty array is written as a zero-length field.
@@ -674,7 +674,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.requestId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.requestId, writer);
         }
         if (obj.name != null)
@@ -739,14 +739,14 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.requestId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.requestId, writer);
         }
         // Ok is the default and is not written, so a success reply carries no result field. Other
         // codes are written as their numeric value.
         if (obj.result != global::ChatShared.ChatErrorCode.Ok)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             switch (obj.result)
             {
                 case global::ChatShared.ChatErrorCode.AlreadyLogin:
@@ -792,7 +792,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.channelId != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.channelId, writer);
         }
     }
@@ -943,7 +943,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         // skipped on read.
         if (obj.channel != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.channel, writer);
         }
     }
@@ -991,7 +991,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         // Same layout as JoinChannelPacket, with the channel sent as field 2.
         if (obj.channel != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.channel, writer);
         }
     }
@@ -1040,14 +1040,14 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         // omitted.
         if (obj.reserved != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteByte(obj.reserved, writer);
         }
         // TOKEN is the default and is not written. Only PASSWORD and TOKEN are mapped, and any
         // other value throws.
         if (obj.method != global::ChatShared.LoginMethod.TOKEN)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             switch (obj.method)
             {
                 case global::ChatShared.LoginMethod.PASSWORD:
@@ -1175,7 +1175,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         // empty on the wire.
         if (obj.result != global::ChatShared.ChatErrorCode.Ok)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (obj.result)
             {
                 case global::ChatShared.ChatErrorCode.AlreadyLogin:
@@ -1221,7 +1221,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.userid != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.userid, writer);
         }
     }
@@ -1359,7 +1359,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         // Channel and Private, and any other value throws.
         if (obj.target != default(global::ChatShared.ChatMessageTarget))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             switch (obj.target)
             {
                 case global::ChatShared.ChatMessageTarget.Channel:
@@ -1377,19 +1377,19 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         // read.
         if (obj.targetIdentifier != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.targetIdentifier, writer);
         }
         if (obj.beforeTime != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.beforeTime, writer);
         }
         // count 0 is omitted, so a request for 0 messages cannot be told apart from one that
         // leaves count unset.
         if (obj.count != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.count, writer);
         }
     }
@@ -1483,7 +1483,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.requestId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.requestId, writer);
         }
         if (obj.identifier != null)
@@ -1548,13 +1548,13 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.requestId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.requestId, writer);
         }
         // Same result encoding as the other replies, with Ok left off the wire.
         if (obj.result != global::ChatShared.ChatErrorCode.Ok)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             switch (obj.result)
             {
                 case global::ChatShared.ChatErrorCode.AlreadyLogin:
@@ -1600,7 +1600,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.userid != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.userid, writer);
         }
     }
@@ -1745,7 +1745,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.target != default(global::ChatShared.ChatMessageTarget))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (obj.target)
             {
                 case global::ChatShared.ChatMessageTarget.Channel:
@@ -1761,7 +1761,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.targetIdentifier != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.targetIdentifier, writer);
         }
         if (obj.chatMessage != null)
@@ -1902,12 +1902,12 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.requestId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.requestId, writer);
         }
         if (obj.target != default(global::ChatShared.ChatMessageTarget))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             switch (obj.target)
             {
                 case global::ChatShared.ChatMessageTarget.Channel:
@@ -1923,7 +1923,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.targetIdentifier != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.targetIdentifier, writer);
         }
         if (obj.chatMessage != null)
@@ -2035,14 +2035,14 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.requestId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.requestId, writer);
         }
         // This reply carries only requestId and result. Ok with requestId 0 writes no bytes at
         // all.
         if (obj.result != global::ChatShared.ChatErrorCode.Ok)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             switch (obj.result)
             {
                 case global::ChatShared.ChatErrorCode.AlreadyLogin:
@@ -2221,7 +2221,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         // field 2.
         if (obj.channel != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.channel, writer);
         }
         // A null dictionary writes no field 2. An empty one writes nothing either, so both read
@@ -2318,7 +2318,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
     {
         // Field header 1 comes first, then the number. Only mapped values are accepted, and others
         // throw.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
             case global::ChatMediaData.MediaType.Image:
@@ -2351,7 +2351,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::ChatShared.ChatMessageSenderType value, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
             case global::ChatShared.ChatMessageSenderType.Group:
@@ -2401,7 +2401,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::ChatShared.ChatMessageEntryType value, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
             case global::ChatShared.ChatMessageEntryType.Picture:
@@ -2451,7 +2451,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::ChatShared.ChatErrorCode value, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
             case global::ChatShared.ChatErrorCode.AlreadyLogin:
@@ -2584,7 +2584,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::ChatShared.LoginMethod value, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
             case global::ChatShared.LoginMethod.PASSWORD:
@@ -2625,7 +2625,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::ChatShared.ChatMessageTarget value, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
             case global::ChatShared.ChatMessageTarget.Channel:
@@ -2670,10 +2670,10 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         // Both key and value are always written, including key 0 and false. This differs from the
         // other types here, where default values are omitted, so each pair is always two fields.
         byte key = pair.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteByte(key, writer);
         bool value = pair.Value;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
     }
     private static global::System.Collections.Generic.KeyValuePair<byte, bool> Read(global::System.Collections.Generic.KeyValuePair<byte, bool> pair, global::ProtoBuf.ProtoReader reader)

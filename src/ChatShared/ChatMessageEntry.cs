@@ -1,0 +1,9 @@
+namespace ChatShared
+{
+    public class ChatMessageEntry
+    {
+        public ChatMessageEntryType type;
+        public int tag;
+        public byte[] data;
+    }
+}

@@ -1,0 +1,9 @@
+namespace ChatShared
+{
+    public enum ChatMessageEntryType
+    {
+        Text = 0,
+        Voice = 1,
+        Picture = 2
+    }
+}

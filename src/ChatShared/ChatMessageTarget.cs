@@ -1,0 +1,8 @@
+namespace ChatShared
+{
+    public enum ChatMessageTarget
+    {
+        Channel = 1,
+        Private = 2
+    }
+}

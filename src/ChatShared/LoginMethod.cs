@@ -1,0 +1,8 @@
+namespace ChatShared
+{
+    public enum LoginMethod
+    {
+        TOKEN = 0,
+        PASSWORD = 1
+    }
+}

@@ -1,0 +1,8 @@
+namespace ChatShared.Packets
+{
+    public class GetChannelPacket
+    {
+        public int requestId;
+        public string name;
+    }
+}

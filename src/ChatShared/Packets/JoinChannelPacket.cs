@@ -1,0 +1,7 @@
+namespace ChatShared.Packets
+{
+    public class JoinChannelPacket
+    {
+        public long channel;
+    }
+}

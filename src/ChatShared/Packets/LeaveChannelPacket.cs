@@ -1,0 +1,7 @@
+namespace ChatShared.Packets
+{
+    public class LeaveChannelPacket
+    {
+        public long channel;
+    }
+}

@@ -1,0 +1,8 @@
+namespace ChatShared.Packets
+{
+    public class LoginReplyPacket
+    {
+        public ChatErrorCode result;
+        public long userid;
+    }
+}

@@ -1,0 +1,10 @@
+namespace ChatShared.Packets
+{
+    public class QueryChatHistoryPacket
+    {
+        public ChatMessageTarget target;
+        public long targetIdentifier;
+        public long beforeTime;
+        public int count;
+    }
+}

@@ -1,0 +1,8 @@
+namespace ChatShared.Packets
+{
+    public class QueryUserPacket
+    {
+        public int requestId;
+        public string identifier;
+    }
+}

@@ -1,0 +1,8 @@
+namespace ChatShared.Packets
+{
+    public class SendChatMessageReplyPacket
+    {
+        public int requestId;
+        public ChatErrorCode result;
+    }
+}

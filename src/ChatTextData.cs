@@ -1,0 +1,4 @@
+public class ChatTextData
+{
+    public string text;
+}
