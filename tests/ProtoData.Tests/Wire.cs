@@ -24,6 +24,11 @@ internal static class Wire
         return Read(Convert.FromHexString(hex), into);
     }
 
+    internal static object Read(Type type, string hex)
+    {
+        return Model.Deserialize(new MemoryStream(Convert.FromHexString(hex)), null, type);
+    }
+
     internal static T RoundTrip<T>(T value)
     {
         return Read<T>(Write(value));

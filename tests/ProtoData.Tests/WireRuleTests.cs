@@ -23,7 +23,7 @@ public class WireRuleTests
     public void PacketsUseTheirContractFieldNumbers(object packet, string hex)
     {
         Assert.Equal(hex, Hex(packet));
-        object read = Model.Deserialize(new System.IO.MemoryStream(Convert.FromHexString(hex)), null, packet.GetType());
+        object read = Read(packet.GetType(), hex);
         Assert.Equal(hex, Hex(read));
     }
 
@@ -61,7 +61,7 @@ public class WireRuleTests
     [InlineData(typeof(ChatMessageTarget), "0800")]
     public void AWireNumberWithNoEnumMemberFailsTheRead(Type type, string hex)
     {
-        Assert.Throws<ProtoException>(() => Model.Deserialize(new System.IO.MemoryStream(Convert.FromHexString(hex)), null, type));
+        Assert.Throws<ProtoException>(() => Read(type, hex));
     }
 
     public static TheoryData<object> UnmappedEnumValues => new TheoryData<object>
