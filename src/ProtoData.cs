@@ -300,11 +300,8 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
                     switch (raw)
                     {
                         case 0:
-                        {
-                            global::ChatMediaData.MediaType parsed = global::ChatMediaData.MediaType.Image;
-                            obj.mediaType = parsed;
-                        }
-                        break;
+                            obj.mediaType = global::ChatMediaData.MediaType.Image;
+                            break;
                         default:
                             reader.ThrowEnumException(typeof(global::ChatMediaData.MediaType), raw);
                             break;
@@ -440,23 +437,14 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
                     switch (raw)
                     {
                         case 2:
-                        {
-                            global::ChatShared.ChatMessageSenderType parsed = global::ChatShared.ChatMessageSenderType.Group;
-                            obj._senderType = parsed;
-                        }
-                        break;
+                            obj._senderType = global::ChatShared.ChatMessageSenderType.Group;
+                            break;
                         case 1:
-                        {
-                            global::ChatShared.ChatMessageSenderType parsed = global::ChatShared.ChatMessageSenderType.Member;
-                            obj._senderType = parsed;
-                        }
-                        break;
+                            obj._senderType = global::ChatShared.ChatMessageSenderType.Member;
+                            break;
                         case 0:
-                        {
-                            global::ChatShared.ChatMessageSenderType parsed = global::ChatShared.ChatMessageSenderType.None;
-                            obj._senderType = parsed;
-                        }
-                        break;
+                            obj._senderType = global::ChatShared.ChatMessageSenderType.None;
+                            break;
                         default:
                             reader.ThrowEnumException(typeof(global::ChatShared.ChatMessageSenderType), raw);
                             break;
@@ -600,23 +588,14 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
                     switch (raw)
                     {
                         case 2:
-                        {
-                            global::ChatShared.ChatMessageEntryType parsed = global::ChatShared.ChatMessageEntryType.Picture;
-                            obj.type = parsed;
-                        }
-                        break;
+                            obj.type = global::ChatShared.ChatMessageEntryType.Picture;
+                            break;
                         case 0:
-                        {
-                            global::ChatShared.ChatMessageEntryType parsed = global::ChatShared.ChatMessageEntryType.Text;
-                            obj.type = parsed;
-                        }
-                        break;
+                            obj.type = global::ChatShared.ChatMessageEntryType.Text;
+                            break;
                         case 1:
-                        {
-                            global::ChatShared.ChatMessageEntryType parsed = global::ChatShared.ChatMessageEntryType.Voice;
-                            obj.type = parsed;
-                        }
-                        break;
+                            obj.type = global::ChatShared.ChatMessageEntryType.Voice;
+                            break;
                         default:
                             reader.ThrowEnumException(typeof(global::ChatShared.ChatMessageEntryType), raw);
                             break;
@@ -829,77 +808,41 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
                     switch (raw)
                     {
                         case 8:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.AlreadyLogin;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.AlreadyLogin;
+                            break;
                         case 32:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.AlreadyLogout;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.AlreadyLogout;
+                            break;
                         case 16:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.ChannelFull;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.ChannelFull;
+                            break;
                         case 2:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.ChannelInactive;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.ChannelInactive;
+                            break;
                         case 4:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.CredentialInvalid;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.CredentialInvalid;
+                            break;
                         case 3:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.InvalidArgument;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.InvalidArgument;
+                            break;
                         case 48:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.MessageTooLong;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.MessageTooLong;
+                            break;
                         case 6:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.NotInChannel;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.NotInChannel;
+                            break;
                         case 7:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.NotRegisteredAsUser;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.NotRegisteredAsUser;
+                            break;
                         case 0:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.Ok;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.Ok;
+                            break;
                         case 1:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.TargetNotExist;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.TargetNotExist;
+                            break;
                         case 5:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.UserNameAlreadyUsed;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.UserNameAlreadyUsed;
+                            break;
                         default:
                             reader.ThrowEnumException(typeof(global::ChatShared.ChatErrorCode), raw);
                             break;
@@ -1103,17 +1046,11 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
                     switch (raw)
                     {
                         case 1:
-                        {
-                            global::ChatShared.LoginMethod parsed = global::ChatShared.LoginMethod.PASSWORD;
-                            obj.method = parsed;
-                        }
-                        break;
+                            obj.method = global::ChatShared.LoginMethod.PASSWORD;
+                            break;
                         case 0:
-                        {
-                            global::ChatShared.LoginMethod parsed = global::ChatShared.LoginMethod.TOKEN;
-                            obj.method = parsed;
-                        }
-                        break;
+                            obj.method = global::ChatShared.LoginMethod.TOKEN;
+                            break;
                         default:
                             reader.ThrowEnumException(typeof(global::ChatShared.LoginMethod), raw);
                             break;
@@ -1245,77 +1182,41 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
                     switch (raw)
                     {
                         case 8:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.AlreadyLogin;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.AlreadyLogin;
+                            break;
                         case 32:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.AlreadyLogout;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.AlreadyLogout;
+                            break;
                         case 16:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.ChannelFull;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.ChannelFull;
+                            break;
                         case 2:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.ChannelInactive;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.ChannelInactive;
+                            break;
                         case 4:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.CredentialInvalid;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.CredentialInvalid;
+                            break;
                         case 3:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.InvalidArgument;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.InvalidArgument;
+                            break;
                         case 48:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.MessageTooLong;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.MessageTooLong;
+                            break;
                         case 6:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.NotInChannel;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.NotInChannel;
+                            break;
                         case 7:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.NotRegisteredAsUser;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.NotRegisteredAsUser;
+                            break;
                         case 0:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.Ok;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.Ok;
+                            break;
                         case 1:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.TargetNotExist;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.TargetNotExist;
+                            break;
                         case 5:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.UserNameAlreadyUsed;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.UserNameAlreadyUsed;
+                            break;
                         default:
                             reader.ThrowEnumException(typeof(global::ChatShared.ChatErrorCode), raw);
                             break;
@@ -1413,17 +1314,11 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
                     switch (raw)
                     {
                         case 1:
-                        {
-                            global::ChatShared.ChatMessageTarget parsed = global::ChatShared.ChatMessageTarget.Channel;
-                            obj.target = parsed;
-                        }
-                        break;
+                            obj.target = global::ChatShared.ChatMessageTarget.Channel;
+                            break;
                         case 2:
-                        {
-                            global::ChatShared.ChatMessageTarget parsed = global::ChatShared.ChatMessageTarget.Private;
-                            obj.target = parsed;
-                        }
-                        break;
+                            obj.target = global::ChatShared.ChatMessageTarget.Private;
+                            break;
                         default:
                             reader.ThrowEnumException(typeof(global::ChatShared.ChatMessageTarget), raw);
                             break;
@@ -1633,77 +1528,41 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
                     switch (raw)
                     {
                         case 8:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.AlreadyLogin;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.AlreadyLogin;
+                            break;
                         case 32:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.AlreadyLogout;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.AlreadyLogout;
+                            break;
                         case 16:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.ChannelFull;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.ChannelFull;
+                            break;
                         case 2:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.ChannelInactive;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.ChannelInactive;
+                            break;
                         case 4:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.CredentialInvalid;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.CredentialInvalid;
+                            break;
                         case 3:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.InvalidArgument;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.InvalidArgument;
+                            break;
                         case 48:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.MessageTooLong;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.MessageTooLong;
+                            break;
                         case 6:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.NotInChannel;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.NotInChannel;
+                            break;
                         case 7:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.NotRegisteredAsUser;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.NotRegisteredAsUser;
+                            break;
                         case 0:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.Ok;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.Ok;
+                            break;
                         case 1:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.TargetNotExist;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.TargetNotExist;
+                            break;
                         case 5:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.UserNameAlreadyUsed;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.UserNameAlreadyUsed;
+                            break;
                         default:
                             reader.ThrowEnumException(typeof(global::ChatShared.ChatErrorCode), raw);
                             break;
@@ -1803,17 +1662,11 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
                     switch (raw)
                     {
                         case 1:
-                        {
-                            global::ChatShared.ChatMessageTarget parsed = global::ChatShared.ChatMessageTarget.Channel;
-                            obj.target = parsed;
-                        }
-                        break;
+                            obj.target = global::ChatShared.ChatMessageTarget.Channel;
+                            break;
                         case 2:
-                        {
-                            global::ChatShared.ChatMessageTarget parsed = global::ChatShared.ChatMessageTarget.Private;
-                            obj.target = parsed;
-                        }
-                        break;
+                            obj.target = global::ChatShared.ChatMessageTarget.Private;
+                            break;
                         default:
                             reader.ThrowEnumException(typeof(global::ChatShared.ChatMessageTarget), raw);
                             break;
@@ -1964,17 +1817,11 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
                     switch (raw)
                     {
                         case 1:
-                        {
-                            global::ChatShared.ChatMessageTarget parsed = global::ChatShared.ChatMessageTarget.Channel;
-                            obj.target = parsed;
-                        }
-                        break;
+                            obj.target = global::ChatShared.ChatMessageTarget.Channel;
+                            break;
                         case 2:
-                        {
-                            global::ChatShared.ChatMessageTarget parsed = global::ChatShared.ChatMessageTarget.Private;
-                            obj.target = parsed;
-                        }
-                        break;
+                            obj.target = global::ChatShared.ChatMessageTarget.Private;
+                            break;
                         default:
                             reader.ThrowEnumException(typeof(global::ChatShared.ChatMessageTarget), raw);
                             break;
@@ -2116,77 +1963,41 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
                     switch (raw)
                     {
                         case 8:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.AlreadyLogin;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.AlreadyLogin;
+                            break;
                         case 32:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.AlreadyLogout;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.AlreadyLogout;
+                            break;
                         case 16:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.ChannelFull;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.ChannelFull;
+                            break;
                         case 2:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.ChannelInactive;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.ChannelInactive;
+                            break;
                         case 4:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.CredentialInvalid;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.CredentialInvalid;
+                            break;
                         case 3:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.InvalidArgument;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.InvalidArgument;
+                            break;
                         case 48:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.MessageTooLong;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.MessageTooLong;
+                            break;
                         case 6:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.NotInChannel;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.NotInChannel;
+                            break;
                         case 7:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.NotRegisteredAsUser;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.NotRegisteredAsUser;
+                            break;
                         case 0:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.Ok;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.Ok;
+                            break;
                         case 1:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.TargetNotExist;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.TargetNotExist;
+                            break;
                         case 5:
-                        {
-                            global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.UserNameAlreadyUsed;
-                            obj.result = parsed;
-                        }
-                        break;
+                            obj.result = global::ChatShared.ChatErrorCode.UserNameAlreadyUsed;
+                            break;
                         default:
                             reader.ThrowEnumException(typeof(global::ChatShared.ChatErrorCode), raw);
                             break;
@@ -2338,11 +2149,8 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         switch (raw)
         {
             case 0:
-            {
-                global::ChatMediaData.MediaType parsed = global::ChatMediaData.MediaType.Image;
-                result = parsed;
-            }
-            break;
+                result = global::ChatMediaData.MediaType.Image;
+                break;
             default:
                 reader.ThrowEnumException(typeof(global::ChatMediaData.MediaType), raw);
                 break;
@@ -2376,23 +2184,14 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         switch (raw)
         {
             case 2:
-            {
-                global::ChatShared.ChatMessageSenderType parsed = global::ChatShared.ChatMessageSenderType.Group;
-                result = parsed;
-            }
-            break;
+                result = global::ChatShared.ChatMessageSenderType.Group;
+                break;
             case 1:
-            {
-                global::ChatShared.ChatMessageSenderType parsed = global::ChatShared.ChatMessageSenderType.Member;
-                result = parsed;
-            }
-            break;
+                result = global::ChatShared.ChatMessageSenderType.Member;
+                break;
             case 0:
-            {
-                global::ChatShared.ChatMessageSenderType parsed = global::ChatShared.ChatMessageSenderType.None;
-                result = parsed;
-            }
-            break;
+                result = global::ChatShared.ChatMessageSenderType.None;
+                break;
             default:
                 reader.ThrowEnumException(typeof(global::ChatShared.ChatMessageSenderType), raw);
                 break;
@@ -2426,23 +2225,14 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         switch (raw)
         {
             case 2:
-            {
-                global::ChatShared.ChatMessageEntryType parsed = global::ChatShared.ChatMessageEntryType.Picture;
-                result = parsed;
-            }
-            break;
+                result = global::ChatShared.ChatMessageEntryType.Picture;
+                break;
             case 0:
-            {
-                global::ChatShared.ChatMessageEntryType parsed = global::ChatShared.ChatMessageEntryType.Text;
-                result = parsed;
-            }
-            break;
+                result = global::ChatShared.ChatMessageEntryType.Text;
+                break;
             case 1:
-            {
-                global::ChatShared.ChatMessageEntryType parsed = global::ChatShared.ChatMessageEntryType.Voice;
-                result = parsed;
-            }
-            break;
+                result = global::ChatShared.ChatMessageEntryType.Voice;
+                break;
             default:
                 reader.ThrowEnumException(typeof(global::ChatShared.ChatMessageEntryType), raw);
                 break;
@@ -2505,77 +2295,41 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         switch (raw)
         {
             case 8:
-            {
-                global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.AlreadyLogin;
-                result = parsed;
-            }
-            break;
+                result = global::ChatShared.ChatErrorCode.AlreadyLogin;
+                break;
             case 32:
-            {
-                global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.AlreadyLogout;
-                result = parsed;
-            }
-            break;
+                result = global::ChatShared.ChatErrorCode.AlreadyLogout;
+                break;
             case 16:
-            {
-                global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.ChannelFull;
-                result = parsed;
-            }
-            break;
+                result = global::ChatShared.ChatErrorCode.ChannelFull;
+                break;
             case 2:
-            {
-                global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.ChannelInactive;
-                result = parsed;
-            }
-            break;
+                result = global::ChatShared.ChatErrorCode.ChannelInactive;
+                break;
             case 4:
-            {
-                global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.CredentialInvalid;
-                result = parsed;
-            }
-            break;
+                result = global::ChatShared.ChatErrorCode.CredentialInvalid;
+                break;
             case 3:
-            {
-                global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.InvalidArgument;
-                result = parsed;
-            }
-            break;
+                result = global::ChatShared.ChatErrorCode.InvalidArgument;
+                break;
             case 48:
-            {
-                global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.MessageTooLong;
-                result = parsed;
-            }
-            break;
+                result = global::ChatShared.ChatErrorCode.MessageTooLong;
+                break;
             case 6:
-            {
-                global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.NotInChannel;
-                result = parsed;
-            }
-            break;
+                result = global::ChatShared.ChatErrorCode.NotInChannel;
+                break;
             case 7:
-            {
-                global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.NotRegisteredAsUser;
-                result = parsed;
-            }
-            break;
+                result = global::ChatShared.ChatErrorCode.NotRegisteredAsUser;
+                break;
             case 0:
-            {
-                global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.Ok;
-                result = parsed;
-            }
-            break;
+                result = global::ChatShared.ChatErrorCode.Ok;
+                break;
             case 1:
-            {
-                global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.TargetNotExist;
-                result = parsed;
-            }
-            break;
+                result = global::ChatShared.ChatErrorCode.TargetNotExist;
+                break;
             case 5:
-            {
-                global::ChatShared.ChatErrorCode parsed = global::ChatShared.ChatErrorCode.UserNameAlreadyUsed;
-                result = parsed;
-            }
-            break;
+                result = global::ChatShared.ChatErrorCode.UserNameAlreadyUsed;
+                break;
             default:
                 reader.ThrowEnumException(typeof(global::ChatShared.ChatErrorCode), raw);
                 break;
@@ -2606,17 +2360,11 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         switch (raw)
         {
             case 1:
-            {
-                global::ChatShared.LoginMethod parsed = global::ChatShared.LoginMethod.PASSWORD;
-                result = parsed;
-            }
-            break;
+                result = global::ChatShared.LoginMethod.PASSWORD;
+                break;
             case 0:
-            {
-                global::ChatShared.LoginMethod parsed = global::ChatShared.LoginMethod.TOKEN;
-                result = parsed;
-            }
-            break;
+                result = global::ChatShared.LoginMethod.TOKEN;
+                break;
             default:
                 reader.ThrowEnumException(typeof(global::ChatShared.LoginMethod), raw);
                 break;
@@ -2648,17 +2396,11 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         switch (raw)
         {
             case 1:
-            {
-                global::ChatShared.ChatMessageTarget parsed = global::ChatShared.ChatMessageTarget.Channel;
-                result = parsed;
-            }
-            break;
+                result = global::ChatShared.ChatMessageTarget.Channel;
+                break;
             case 2:
-            {
-                global::ChatShared.ChatMessageTarget parsed = global::ChatShared.ChatMessageTarget.Private;
-                result = parsed;
-            }
-            break;
+                result = global::ChatShared.ChatMessageTarget.Private;
+                break;
             default:
                 reader.ThrowEnumException(typeof(global::ChatShared.ChatMessageTarget), raw);
                 break;
