@@ -392,8 +392,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.chatMsgEntries != null)
         {
-            global::System.Collections.Generic.List<global::ChatShared.ChatMessageEntry> entries = obj.chatMsgEntries;
-            foreach (global::ChatShared.ChatMessageEntry entry in entries)
+            foreach (global::ChatShared.ChatMessageEntry entry in obj.chatMsgEntries)
             {
                 // Each entry is its own length-delimited field 10, not one packed block. A null or
                 // empty list writes nothing, and the reader then leaves chatMsgEntries as the new
@@ -495,19 +494,17 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.List<global::ChatShared.ChatMessageEntry> list = entries;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         global::ChatShared.ChatMessageEntry entry = Read((global::ChatShared.ChatMessageEntry)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        list.Add(entry);
+                        entries.Add(entry);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     // Only a newly created list needs assigning back, since an existing one was
                     // filled in place.
-                    original = ReferenceEquals(original, entries) ? null : entries;
-                    if (original != null)
+                    if (!ReferenceEquals(original, entries))
                     {
-                        obj.chatMsgEntries = original;
+                        obj.chatMsgEntries = entries;
                     }
                     break;
                 default:
@@ -1699,11 +1696,10 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.List<global::ChatShared.ChatMessage> list = received;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         global::ChatShared.ChatMessage message = Read((global::ChatShared.ChatMessage)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        list.Add(message);
+                        received.Add(message);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     int existingLength;
@@ -2039,10 +2035,9 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         // back as whatever the new packet holds.
         if (obj.boolOptions != null)
         {
-            global::System.Collections.Generic.Dictionary<byte, bool> options = obj.boolOptions;
             // The pairs go out in the dictionary's enumeration order. The reader adds them in wire
             // order, and order has no effect except on which duplicate throws.
-            foreach (global::System.Collections.Generic.KeyValuePair<byte, bool> option in options)
+            foreach (global::System.Collections.Generic.KeyValuePair<byte, bool> option in obj.boolOptions)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 // A key-value pair is a struct, so no instance is handed to StartSubItem.
@@ -2089,21 +2084,18 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
                         // Adding through ICollection reaches Dictionary.Add, so a key that repeats
                         // within one packet throws instead of overwriting. A key already present
                         // in a dictionary the caller supplied throws too.
-                        global::System.Collections.Generic.Dictionary<byte, bool> target = options;
-                        global::System.Collections.Generic.KeyValuePair<byte, bool> seed = default(global::System.Collections.Generic.KeyValuePair<byte, bool>);
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        global::System.Collections.Generic.KeyValuePair<byte, bool> option = Read(seed, reader);
+                        global::System.Collections.Generic.KeyValuePair<byte, bool> option = Read(default(global::System.Collections.Generic.KeyValuePair<byte, bool>), reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<byte, bool>>)target).Add(option);
+                        ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<byte, bool>>)options).Add(option);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     // Only a newly created dictionary has to be stored back, because an existing
                     // one was filled in place. When the field started as null, original is null
                     // and differs from the new dictionary, so the new one is assigned.
-                    original = ReferenceEquals(original, options) ? null : options;
-                    if (original != null)
+                    if (!ReferenceEquals(original, options))
                     {
-                        obj.boolOptions = original;
+                        obj.boolOptions = options;
                     }
                     break;
                 default:
@@ -2411,12 +2403,10 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
     {
         // Both key and value are always written, including key 0 and false. This differs from the
         // other types here, where default values are omitted, so each pair is always two fields.
-        byte key = pair.Key;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteByte(key, writer);
-        bool value = pair.Value;
+        global::ProtoBuf.ProtoWriter.WriteByte(pair.Key, writer);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(pair.Value, writer);
     }
     private static global::System.Collections.Generic.KeyValuePair<byte, bool> Read(global::System.Collections.Generic.KeyValuePair<byte, bool> pair, global::ProtoBuf.ProtoReader reader)
     {
@@ -2442,8 +2432,7 @@ public sealed class ProtoData : global::ProtoBuf.Meta.TypeModel
         }
         // KeyValuePair cannot be modified, so the result is a new pair built from the parts read.
         // Field order on the wire does not matter.
-        pair = new global::System.Collections.Generic.KeyValuePair<byte, bool>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<byte, bool>(key, value);
     }
     protected override int GetKeyImpl(global::System.Type key)
     {
