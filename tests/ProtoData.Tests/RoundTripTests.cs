@@ -4,7 +4,7 @@ using ChatShared.Packets;
 using Xunit;
 using static Wire;
 
-public class JobTests
+public class RoundTripTests
 {
     [Fact]
     public void LogIn()
